@@ -21,13 +21,6 @@ namespace TaschenrechnerMitOberfläche
             double number1 = 0;
             double number2 = 0;
             
-            // A plain number, including a signed one such as "-3", ends the recursion.
-            if (double.TryParse(term,out var value))
-            {
-                
-                return value;
-            }
-
             // The last '(' and the first ')' after it enclose an innermost bracket. For
             // "2*(3+(4-1))" the text "(4-1)" becomes "3", giving "2*(3+3)".
             while (term.Contains("("))
@@ -39,6 +32,14 @@ namespace TaschenrechnerMitOberfläche
                 // operator that follows.
                 lastOperator= '0';
                 term = term.Replace(part2,Convert.ToString(part3));
+            }
+
+            // A plain number, including a signed one such as "-3", ends the recursion. It is checked
+            // after the brackets, which may leave one: "-(2+3)" becomes "-5".
+            if (double.TryParse(term,out var value))
+            {
+                
+                return value;
             }
 
             // Addition has the lowest precedence, so it is split first, at the first '+'.

@@ -26,6 +26,9 @@ namespace TaschenrechnerMitOberfläche.Tests
         [Theory]
         [InlineData("2*(3+(4-1))", 12)]
         [InlineData("(1+2)*(3+4)", 21)]
+        [InlineData("(2+3)", 5)]
+        [InlineData("-(2+3)", -5)]
+        [InlineData("(7)", 7)]
         public void BracketsAreEvaluatedFirst(string term, double expected)
         {
             Assert.Equal(expected, Solve(term));
