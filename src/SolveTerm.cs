@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace TaschenrechnerMitOberfläche
 {
@@ -48,23 +49,26 @@ namespace TaschenrechnerMitOberfläche
                 GetNumber(ref number1, ref number2, '+', term);
                 return number1 + number2;
             }
-            // A minus right beside '*' is the sign of an operand. Splitting at '*' keeps it with
-            // the number: "2*-3" gives 2 * -3 = -6.
+            // Only a minus after a digit subtracts; any other minus is the sign of an operand. If no
+            // minus subtracts, splitting at '*' keeps each sign with its number: "2*-3" gives
+            // 2 * -3 = -6 and "2*3*-4" gives -24. "10-2*-3" is split at its subtraction below.
             if (term.Contains("-") && term.Contains("*"))
             {
-                if (term.LastIndexOf("-")-term.IndexOf("*") == 1 || term.IndexOf("*") - term.LastIndexOf("-") == 1)
+                if (!Regex.IsMatch(term, "[0-9]-"))
                 {
                     GetNumber(ref number1, ref number2, '*', term);
                     return number1 * number2;
                 }
             }
-            // Same as the '*' case: "6/-2" is split at '/' and gives -3.
+            // Same as the '*' case: "6/-2" is split at '/' and gives -3. As in the '/' case below,
+            // the right side of a division multiplies.
             if (term.Contains("-") && term.Contains("/"))
             {
-                if (term.LastIndexOf("-") - term.IndexOf("/") == 1 || term.IndexOf("/") - term.LastIndexOf("-") == 1)
+                if (!Regex.IsMatch(term, "[0-9]-"))
                 {
+                    var isItAMal = lastOperator == '/';
                     GetNumber(ref number1, ref number2, '/', term);
-                    return number1 / number2;
+                    return isItAMal ? number1 * number2 : number1 / number2;
                 }
             }
             if (term.Contains("-") && term.Contains("+"))
@@ -111,10 +115,10 @@ namespace TaschenrechnerMitOberfläche
                     }
                     else
                     {
-                        // Skips that sign minus and splits at the minus that follows it in term2,
-                        // offset back into term.
+                        // Skips that sign minus and splits at the first minus in term2 that
+                        // subtracts, offset back into term.
                         var temp = countMinus;
-                        countMinus = term2.IndexOf("-");
+                        countMinus = Regex.Match(term2, "[0-9]-").Index + 1;
                         lastOperator = '-';
                         number1 = Calculation(term.Substring(0,countMinus+2+temp));
                         lastOperator = '-';
@@ -125,7 +129,12 @@ namespace TaschenrechnerMitOberfläche
                 }
                 else
                 {
-                    GetNumber(ref number1,ref number2,'-',term);
+                    // Split at the first minus that subtracts, not at a sign: "2*-3-1" is (2*-3) - 1.
+                    countMinus = Regex.Match(term, "[0-9]-").Index + 1;
+                    lastOperator = '-';
+                    number1 = Calculation(term.Substring(0, countMinus));
+                    lastOperator = '-';
+                    number2 = Calculation(term.Substring(countMinus + 1));
                 }
 
                 if (isItAPlus)

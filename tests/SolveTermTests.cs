@@ -37,9 +37,16 @@ namespace TaschenrechnerMitOberfläche.Tests
         [Theory]
         [InlineData("2*-3", -6)]
         [InlineData("6/-2", -3)]
+        [InlineData("2*3*-4", -24)]
+        [InlineData("8/2/-2", -2)]
+        [InlineData("10-2*-3", 16)]
+        [InlineData("10-6/-2", 13)]
+        [InlineData("2*-3-1", -7)]
+        [InlineData("-2*-3*-4-1", -25)]
         public void MinusAfterMultiplyOrDivideIsASign(string term, double expected)
         {
             Assert.Equal(expected, Solve(term));
+            Assert.False(SolveTerm.dividedByZero);
         }
 
         [Theory]
