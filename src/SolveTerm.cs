@@ -27,6 +27,8 @@ namespace TaschenrechnerMitOberfläche
             while (term.Contains("("))
             {
                 var part = term.Substring(term.LastIndexOf("("),term.Length-term.LastIndexOf("("));
+                // A bracket left open is closed at the end of the term: "2*(3+4" is "2*(3+4)".
+                if (!part.Contains(")")) { term += ")"; part += ")"; }
                 var part2 = part.Substring(0,part.IndexOf(")")+1);
                 var part3 = Calculation(part.Substring(1,part.IndexOf(")")-1));
                 // Clears the operator left by the bracket's own evaluation so it cannot flip the

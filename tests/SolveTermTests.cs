@@ -29,6 +29,7 @@ namespace TaschenrechnerMitOberfläche.Tests
         [InlineData("(2+3)", 5)]
         [InlineData("-(2+3)", -5)]
         [InlineData("(7)", 7)]
+        [InlineData("2*(3+4", 14)]
         public void BracketsAreEvaluatedFirst(string term, double expected)
         {
             Assert.Equal(expected, Solve(term));
