@@ -63,13 +63,18 @@ namespace TaschenrechnerMitOberfläche
                 }
             }
             // Same as the '*' case: "6/-2" is split at '/' and gives -3. As in the '/' case below,
-            // the right side of a division multiplies.
+            // the right side of a division multiplies, and a zero divisor raises dividedByZero.
             if (term.Contains("-") && term.Contains("/"))
             {
                 if (!Regex.IsMatch(term, "[0-9]-"))
                 {
                     var isItAMal = lastOperator == '/';
                     GetNumber(ref number1, ref number2, '/', term);
+                    if (number2 == 0)
+                    {
+                        dividedByZero = true;
+                        return 0;
+                    }
                     return isItAMal ? number1 * number2 : number1 / number2;
                 }
             }
