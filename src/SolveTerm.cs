@@ -99,37 +99,37 @@ namespace TaschenrechnerMitOberfläche
                     isItAPlus = true;
                 }
 
-                var countMinus = term.IndexOf("-");
-                var part = term.Substring(countMinus + 1, term.Length - countMinus - 1);
+                var indexMinus = term.IndexOf("-");
+                var part = term.Substring(indexMinus + 1, term.Length - indexMinus - 1);
                 
                 
 
                 // The term begins with a negative number. It is split at the next minus instead of
                 // the leading sign. "-5-3" gives Calculation("-5") - Calculation("3") = -8.
-                if (countMinus == 0)//postive and negative number
+                if (indexMinus == 0)//postive and negative number
                 {
 
-                    countMinus = part.IndexOf("-");
-                    var term2 = term.Substring(countMinus+2,term.Length-countMinus-2);
+                    indexMinus = part.IndexOf("-");
+                    var term2 = term.Substring(indexMinus+2,term.Length-indexMinus-2);
                     // If the character before the next minus is not an operator, that minus
                     // subtracts. Otherwise it is the sign of the second operand.
-                    if (part[countMinus-1] != '+' && part[countMinus-1] != '-' && part[countMinus-1] != '*' && part[countMinus-1] != '/')
+                    if (part[indexMinus-1] != '+' && part[indexMinus-1] != '-' && part[indexMinus-1] != '*' && part[indexMinus-1] != '/')
                     {
                         lastOperator = '-';
-                        number1 = Calculation(term.Substring(0,countMinus+1));
+                        number1 = Calculation(term.Substring(0,indexMinus+1));
                         lastOperator = '-';
-                        number2 = Calculation(term.Substring(countMinus+2,term.Length-countMinus-2));
+                        number2 = Calculation(term.Substring(indexMinus+2,term.Length-indexMinus-2));
                     }
                     else
                     {
                         // Skips that sign minus and splits at the first minus in term2 that
                         // subtracts, offset back into term.
-                        var temp = countMinus;
-                        countMinus = Regex.Match(term2, "[0-9]-").Index + 1;
+                        var temp = indexMinus;
+                        indexMinus = Regex.Match(term2, "[0-9]-").Index + 1;
                         lastOperator = '-';
-                        number1 = Calculation(term.Substring(0,countMinus+2+temp));
+                        number1 = Calculation(term.Substring(0,indexMinus+2+temp));
                         lastOperator = '-';
-                        number2 = Calculation(term.Substring(countMinus+3+temp,term.Length-countMinus-3-temp));
+                        number2 = Calculation(term.Substring(indexMinus+3+temp,term.Length-indexMinus-3-temp));
                     }
                     
 
@@ -137,11 +137,11 @@ namespace TaschenrechnerMitOberfläche
                 else
                 {
                     // Split at the first minus that subtracts, not at a sign: "2*-3-1" is (2*-3) - 1.
-                    countMinus = Regex.Match(term, "[0-9]-").Index + 1;
+                    indexMinus = Regex.Match(term, "[0-9]-").Index + 1;
                     lastOperator = '-';
-                    number1 = Calculation(term.Substring(0, countMinus));
+                    number1 = Calculation(term.Substring(0, indexMinus));
                     lastOperator = '-';
-                    number2 = Calculation(term.Substring(countMinus + 1));
+                    number2 = Calculation(term.Substring(indexMinus + 1));
                 }
 
                 if (isItAPlus)
