@@ -29,12 +29,12 @@ namespace TaschenrechnerMitOberfläche
                 var part = term.Substring(term.LastIndexOf("("),term.Length-term.LastIndexOf("("));
                 // A bracket left open is closed at the end of the term: "2*(3+4" is "2*(3+4)".
                 if (!part.Contains(")")) { term += ")"; part += ")"; }
-                var part2 = part.Substring(0,part.IndexOf(")")+1);
-                var part3 = Calculation(part.Substring(1,part.IndexOf(")")-1));
+                var bracket = part.Substring(0,part.IndexOf(")")+1);
+                var bracketValue = Calculation(part.Substring(1,part.IndexOf(")")-1));
                 // Clears the operator left by the bracket's own evaluation so it cannot flip the
                 // operator that follows.
                 lastOperator= '0';
-                term = term.Replace(part2,Convert.ToString(part3));
+                term = term.Replace(bracket,Convert.ToString(bracketValue));
             }
 
             // A plain number, including a signed one such as "-3", ends the recursion. It is checked
